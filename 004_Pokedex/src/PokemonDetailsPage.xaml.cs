@@ -1,0 +1,15 @@
+using FreshMvvm;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Pokedex
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PokemonDetailsPage : ContentPage
+    {
+        public PokemonDetailsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Pokedex.DataAccess.Entities;
+
+using Xamarin.Forms;
+
+namespace Pokedex
+{
+    public partial class TypeChartsPage : ContentPage
+    {
+        public TypeChartsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
