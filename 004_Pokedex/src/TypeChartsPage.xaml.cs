@@ -1,4 +1,4 @@
-using Pokedex.DataAccess.Entities;
+using Pokedex.DataAccess.Domain;
 
 using Xamarin.Forms;
 

@@ -20,8 +20,8 @@ namespace Pokedex.DataAccess.Repository.Concrete
             }
 
             var _db = new SQLiteAsyncConnection(_databasePath);
-            // This call is not awaited, so the table may not exist yet when this method returns.
-            _db.CreateTableAsync<UserCapturedPokemon>();
+            // Waited for, so the table exists when this method returns.
+            _db.CreateTableAsync<UserCapturedPokemon>().GetAwaiter().GetResult();
         }
 
         public bool DoesUserDatabaseExist()
@@ -31,10 +31,9 @@ namespace Pokedex.DataAccess.Repository.Concrete
 
         public void CreateDatabase()
         {
-            // A user file is only created here when none exists, and that file starts as this
-            // text.
-            var dbData = "Hello and Welcome" + Environment.NewLine;
-            File.WriteAllText(_databasePath, dbData);
+            // A user file is only created here when none exists, and that file starts empty, which
+            // SQLite opens as an empty database.
+            File.WriteAllBytes(_databasePath, new byte[0]);
         }
 
         public async Task<List<int>> Get()
