@@ -41,7 +41,6 @@ namespace Pokedex.Tests
 
         public void Dispose()
         {
-            SQLiteAsyncConnection.ResetPool();
             Directory.Delete(Folder, true);
         }
     }
