@@ -24,17 +24,7 @@ namespace Pokedex.Tests
             return ((TabbedPage)AndroidLauncher.Start(database.Folder).MainPage).Children;
         }
 
-        private static T Find<T>(Element element) where T : Element
-        {
-            foreach (var child in ((IElementController)element).LogicalChildren)
-            {
-                if (child is T found)
-                    return found;
-                if (Find<T>(child) is T inner)
-                    return inner;
-            }
-            return null;
-        }
+        private static T Find<T>(Element element) where T : Element => AndroidLauncher.Descendants(element).OfType<T>().First();
 
         private static List<PokemonModel> ItemsOf(Page tab) => AndroidLauncher.ListOf(tab).Cast<PokemonModel>().ToList();
 

@@ -56,7 +56,10 @@ namespace Launcher
             return Descendants(page).OfType<ItemsView>().First().ItemsSource as ICollection;
         }
 
-        private static IEnumerable<Element> Descendants(Element element)
+        /// <summary>
+        /// Every element below the given one, each before its own children.
+        /// </summary>
+        public static IEnumerable<Element> Descendants(Element element)
         {
             return ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
         }
