@@ -35,7 +35,7 @@ namespace Pokedex.Behaviors
         {
             base.OnAttachedTo(bindable);
             _eventInfo = bindable.GetType().GetRuntimeEvent(EventName);
-            _eventHandler = GetType().GetTypeInfo().GetDeclaredMethod(nameof(OnEvent))
+            _eventHandler = typeof(EventToCommandBehavior).GetTypeInfo().GetDeclaredMethod(nameof(OnEvent))
                 .CreateDelegate(_eventInfo.EventHandlerType, this);
             _eventInfo.AddEventHandler(bindable, _eventHandler);
         }
