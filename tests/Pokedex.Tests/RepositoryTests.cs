@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Pokedex.DataAccess.Domain.UserData;
 using Pokedex.DataAccess.Repository.Concrete;
+using SQLite;
 using Xunit;
 
 namespace Pokedex.Tests
@@ -65,6 +67,9 @@ namespace Pokedex.Tests
                 repository.SetDBPath(path);
 
                 repository.EnsureUserDatabaseIsCreated();
+                // The table stands as soon as ensure-created returns, seen through a connection of its own.
+                using (var connection = new SQLiteConnection(path))
+                    Assert.NotEmpty(connection.GetTableInfo(nameof(UserCapturedPokemon)));
                 Assert.Empty(await repository.Get());
 
                 await repository.AddPokemon(25);
