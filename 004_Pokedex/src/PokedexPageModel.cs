@@ -19,7 +19,8 @@ namespace Pokedex
         private readonly IUserCapturedDataRepository _userCapturedDataRepository;
         private readonly IPokemonRepository _pokemonRepository;
         private Command<TextChangedEventArgs> _searchTextChangedCommand;
-        private List<PokemonModel> _allItems;
+        // Starts empty, so a search typed before the load finishes filters nothing rather than null.
+        private List<PokemonModel> _allItems = new List<PokemonModel>();
         private string _searchText;
         private AsyncCommand<ToggleParameter> _myPokeDexToggledCommand;
 

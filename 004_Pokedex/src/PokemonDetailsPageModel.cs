@@ -89,10 +89,13 @@ namespace Pokedex
 
         /// <summary>
         /// Chooses remove or add from the flag set in Init and flipped here, not by re-reading the
-        /// database.
+        /// database. A tap before Init has set it does nothing.
         /// </summary>
         private async Task HandleAddToPokedex()
         {
+            if (_imageCellModel == null)
+                return;
+
             if (_isInPokeDex)
                 await _userCapturedDataRepository.RemovePokemon(_pokemonId);
             else

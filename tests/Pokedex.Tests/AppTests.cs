@@ -88,6 +88,11 @@ namespace Pokedex.Tests
 
                 searchBar.Text = "";
                 Assert.Equal(400, ItemsOf(tab).Count);
+
+                // Text typed while the list is still loading.
+                var loading = FreshPageModelResolver.ResolvePageModel<PokeDexPageModel>(null);
+                Find<SearchBar>(loading).Text = "bul";
+                Eventually(() => ((PokeDexPageModel)loading.BindingContext).ListItems?.Count == 400);
             }
         }
 
