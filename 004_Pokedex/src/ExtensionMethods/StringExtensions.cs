@@ -10,8 +10,7 @@ namespace Pokedex.ExtensionMethods
         /// </summary>
         public static string MakeAlphaNumeric(this string input)
         {
-            input = new string(Array.FindAll(input.ToCharArray(), c => char.IsLetterOrDigit(c)));
-            return input;
+            return new string(Array.FindAll(input.ToCharArray(), c => char.IsLetterOrDigit(c)));
         }
     }
 }

@@ -214,11 +214,10 @@ namespace Pokedex.Models
             // never holds the domain type objects.
             foreach (var type in pokemon.PokemonTypes)
             {
-                var newType = new PokemonTypeModel {Id = type.Id, Name = type.Name};
-                types.Add(newType);
+                types.Add(new PokemonTypeModel {Id = type.Id, Name = type.Name});
             }
             
-            PokemonTypes = new List<PokemonTypeModel>(types);
+            PokemonTypes = types;
             IsToggleVisible = true;
         }
 
